@@ -36,7 +36,7 @@ namespace MfKaikeiPlusToCommon
         public static string Password { get; set; }
 
         /// <summary>
-        /// 引数の当該プロノラム（達人）名称
+        /// 引数の当該プログラム（達人）名称
         /// </summary>
         public static string ExeName { get; set; }
 
